@@ -1,0 +1,21 @@
+using System;
+using System.Runtime.InteropServices;
+
+namespace CG.Animation
+{
+    public struct TLSErrHandler
+    {
+    }
+
+    public struct TLSOwner
+    {
+    }
+
+    public static unsafe class Module1
+    {
+        public static void jgn(TLSOwner *pLSOwner)
+        {
+            Marshal.FreeHGlobal((IntPtr)pLSOwner);
+        }
+    }
+}
