@@ -1,4 +1,3 @@
-using System;
 using System.Runtime.InteropServices;
 
 namespace CG.Animation
@@ -15,7 +14,7 @@ namespace CG.Animation
     {
         public static void jgn(TLSOwner *pLSOwner)
         {
-            Marshal.FreeHGlobal((IntPtr)pLSOwner);
+            Marshal.FreeHGlobal((nint)pLSOwner);
         }
     }
 }
