@@ -28,7 +28,7 @@ public unsafe class TDATXML: IDisposable
 
         if (m_pLSOwner != null)
         {
-            Module1.jgn(m_pLSOwner);
+            Module1.FreeOwner(m_pLSOwner);
         }
 
         m_pLSOwner = null;

@@ -12,7 +12,7 @@ namespace CG.Animation
 
     public static unsafe class Module1
     {
-        public static void jgn(TLSOwner *pLSOwner)
+        public static void FreeOwner(TLSOwner *pLSOwner)
         {
             Marshal.FreeHGlobal((nint)pLSOwner);
         }
