@@ -34,9 +34,9 @@ public unsafe class TDATXML: IDisposable
         m_pLSOwner = null;
     }
 
-    protected virtual void Dispose(bool A_0)
+    protected virtual void Dispose(bool disposing)
     {
-        if (A_0)
+        if (disposing)
         {
             ReleaseOwner();
         }
